@@ -1,6 +1,7 @@
 using System.Net;
 using System.Text.Json;
 using ValbeLio.License.Contracts;
+using ValbeLio.License.Contracts.Abstractions;
 
 namespace ValbeLio.License.Client;
 

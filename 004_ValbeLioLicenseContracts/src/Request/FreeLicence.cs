@@ -1,0 +1,6 @@
+namespace ValbeLio.License.Contracts.Request
+{
+    public record FreeLicence
+    {
+    }
+}

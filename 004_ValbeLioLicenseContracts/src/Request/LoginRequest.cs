@@ -1,0 +1,3 @@
+namespace ValbeLio.License.Contracts.Request;
+
+public record LoginRequest(string Username, string Password);

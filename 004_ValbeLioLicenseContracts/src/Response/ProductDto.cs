@@ -1,0 +1,6 @@
+namespace ValbeLio.License.Contracts.Response
+{
+    public record ProductDto
+    {
+    }
+}
