@@ -1,0 +1,32 @@
+// The PartFatherSon services and repositories that AddServices and AddRepositories register; nothing calls a member of them yet.
+namespace DalveMex.Services.PartFatherSon.Abstraction
+{
+    public interface IPartFatherSonService
+    {
+    }
+
+    public interface IPartFatherSonRepository
+    {
+    }
+
+    /// <summary>
+    /// A row of the part father-son view, mapped by ConvertIDDollarSignMap.
+    /// </summary>
+    public class V_PARTFATHERSON
+    {
+    }
+}
+
+namespace DalveMex.Services.PartFatherSon
+{
+    public class PartFatherSonService : Abstraction.IPartFatherSonService
+    {
+    }
+}
+
+namespace DalveMex.Services.PartFatherSon.Repository
+{
+    public class PartFatherSonRepository : Abstraction.IPartFatherSonRepository
+    {
+    }
+}
