@@ -4,6 +4,7 @@ var examples = new Dictionary<string, Func<string[], Task>>
     ["skins"] = SkinsExample.Run,
     ["material"] = MaterialExample.Run,
     ["licence"] = LicenceExample.Run,
+    ["geometry"] = GeometryExample.Run,
 };
 if (args.Length == 0 || !examples.TryGetValue(args[0], out var run))
 {

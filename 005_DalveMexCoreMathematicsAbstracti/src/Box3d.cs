@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace DalveMex.Core.Mathematics.Abstraction
+{
+    /// <summary>
+    /// A box around a system's origin, reaching its three extensions (half-sizes along the
+    /// system's x, y and z axes) to either side.
+    /// </summary>
+    [Serializable]
+    public class Box3d
+    {
+        public Box3d(CoordinateSystem3d coordinateSystem, double extention1, double extention2, double extention3)
+        {
+            CoordinateSystem3d = coordinateSystem;
+            Vector3d[] axes = Point3d.UnitAxes(coordinateSystem);
+            Extention1 = axes[0] * extention1;
+            Extention2 = axes[1] * extention2;
+            Extention3 = axes[2] * extention3;
+        }
+
+        public CoordinateSystem3d CoordinateSystem3d { get; }
+        public Vector3d Extention1 { get; }
+        public Vector3d Extention2 { get; }
+        public Vector3d Extention3 { get; }
+
+        private IEnumerable<Vector3d> Extentions
+        {
+            get { return new[] { Extention1, Extention2, Extention3 }; }
+        }
+
+        private IEnumerable<Vector3d> UnitAxes
+        {
+            get { return Point3d.UnitAxes(CoordinateSystem3d); }
+        }
+
+        /// <summary>
+        /// Separating axis test: the boxes meet unless one of their axes, or a cross product of
+        /// two, separates them.
+        /// </summary>
+        public static bool Intersects(Box3d box1, Box3d box2)
+        {
+            Vector3d between = box2.CoordinateSystem3d.Origin - box1.CoordinateSystem3d.Origin;
+            var axes = box1.UnitAxes.Concat(box2.UnitAxes).ToList();
+            axes.AddRange(box1.UnitAxes.SelectMany(a => box2.UnitAxes, (a, b) => a % b).Where(axis => axis.HasLength).Select(axis => axis.Normal));
+            foreach (Vector3d axis in axes)
+            {
+                double reach = box1.Extentions.Concat(box2.Extentions).Sum(extention => Math.Abs(extention * axis));
+                if (Math.Abs(between * axis) > reach)
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The part of the line inside the box, as the segment from where it enters to where it
+        /// leaves; false when the line misses the box.
+        /// </summary>
+        public static bool Intersects(Box3d box, Line3d line, out LineSegment3d intersectionLine)
+        {
+            intersectionLine = null;
+            Vector3d direction = line.B - line.A;
+            Vector3d start = line.A - box.CoordinateSystem3d.Origin;
+            double enter = double.NegativeInfinity, leave = double.PositiveInfinity;
+            foreach (Vector3d extention in box.Extentions)
+            {
+                double half = extention.Length;
+                Vector3d axis = extention.HasLength ? extention.Normal : null;
+                if (axis == null)
+                    continue;
+                double position = start * axis, along = direction * axis;
+                if (Math.Abs(along) < Mathematics.DefaultLengthPrecisionSquared)
+                {
+                    if (Math.Abs(position) > half)
+                        return false;
+                    continue;
+                }
+                double t1 = (-half - position) / along, t2 = (half - position) / along;
+                enter = Math.Max(enter, Math.Min(t1, t2));
+                leave = Math.Min(leave, Math.Max(t1, t2));
+            }
+            if (enter > leave || double.IsInfinity(enter))
+                return false;
+            intersectionLine = new LineSegment3d(line.A + direction * enter, line.A + direction * leave);
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// A disk in the system's xy plane, around its origin.
+    /// </summary>
+    [Serializable]
+    public class Circle3d
+    {
+        public Circle3d(CoordinateSystem3d coordinateSystem, double radius)
+        {
+            CoordinateSystem3d = coordinateSystem;
+            Radius = radius;
+        }
+
+        public CoordinateSystem3d CoordinateSystem3d { get; }
+        public double Radius { get; }
+
+        /// <summary>
+        /// Where the line crosses the disk; null and false when it passes it.
+        /// </summary>
+        public static bool Intersects(Circle3d circle, Line3d line, out Point3d intersectionPoint)
+        {
+            var plane = new Plane3d(circle.CoordinateSystem3d.ZAxis, circle.CoordinateSystem3d.Origin);
+            if (Plane3d.Intersects(plane, line, out intersectionPoint) &&
+                Point3d.PointDistance(intersectionPoint, circle.CoordinateSystem3d.Origin) <= circle.Radius)
+                return true;
+            intersectionPoint = null;
+            return false;
+        }
+    }
+}

@@ -1,0 +1,245 @@
+using System;
+using System.Globalization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace DalveMex.Core.Mathematics.Abstraction
+{
+    [Serializable]
+    [XmlSchemaProvider("GetXmlSchema")]
+    public class Point3d : IXmlSerializable
+    {
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Z { get; set; }
+
+        public Point3d()
+        {
+        }
+
+        public Point3d(double x, double y, double z)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+        }
+
+        /// <summary>
+        /// Each access returns a new instance, so changing it affects no other caller.
+        /// </summary>
+        public static Point3d Zero
+        {
+            get { return new Point3d(); }
+        }
+
+        public Vector3d ToVector3d()
+        {
+            return new Vector3d(X, Y, Z);
+        }
+
+        public static double PointDistance(Point3d a, Point3d b)
+        {
+            return (b - a).Length;
+        }
+
+        public static Point3d MiddlePoint(Point3d a, Point3d b)
+        {
+            return LinearInterpolate(a, b, 0.5);
+        }
+
+        /// <summary>
+        /// a at 0, b at 1, and beyond them outside 0..1.
+        /// </summary>
+        public static Point3d LinearInterpolate(Point3d a, Point3d b, double position)
+        {
+            return a + (b - a) * position;
+        }
+
+        /// <summary>
+        /// Check if p1 and p2 lie on the same side of the line, in the plane through the line and
+        /// the points; a point on the line is on neither side.
+        /// </summary>
+        public static bool SameSide(Line3d line, Point3d p1, Point3d p2)
+        {
+            Vector3d ab = line.B - line.A;
+            Vector3d cross1 = ab % (p1 - line.A);
+            Vector3d cross2 = ab % (p2 - line.A);
+            return cross1 * cross2 > 0.0;
+        }
+
+        /// <summary>
+        /// True when the point lies within radius of the line; distance is its distance to the line
+        /// and intersectionPoint the point itself, or null on a miss.
+        /// </summary>
+        public static bool Intersects(Point3d point, Line3d line, double radius, out double distance, out Point3d intersectionPoint)
+        {
+            distance = line.PointDistance(point);
+            intersectionPoint = distance <= radius ? point : null;
+            return intersectionPoint != null;
+        }
+
+        public static Point3d operator +(Point3d point, Vector3d vector)
+        {
+            return new Point3d(point.X + vector.X, point.Y + vector.Y, point.Z + vector.Z);
+        }
+
+        public static Point3d operator -(Point3d point, Vector3d vector)
+        {
+            return new Point3d(point.X - vector.X, point.Y - vector.Y, point.Z - vector.Z);
+        }
+
+        public static Vector3d operator -(Point3d a, Point3d b)
+        {
+            return new Vector3d(b, a);
+        }
+
+        public static Point3d operator *(double scalar, Point3d point)
+        {
+            return new Point3d(point.X * scalar, point.Y * scalar, point.Z * scalar);
+        }
+
+        public static Point3d operator /(Point3d point, double divisor)
+        {
+            return new Point3d(point.X / divisor, point.Y / divisor, point.Z / divisor);
+        }
+
+        /// <summary>
+        /// From the system's local coordinates to the world.
+        /// </summary>
+        public static Point3d operator +(Point3d point, CoordinateSystem3d system)
+        {
+            return system.Origin + (point.ToVector3d() + system);
+        }
+
+        /// <summary>
+        /// From the world to the system's local coordinates.
+        /// </summary>
+        public static Point3d operator -(Point3d point, CoordinateSystem3d system)
+        {
+            return ((point - system.Origin) - system).ToPoint3d();
+        }
+
+        /// <summary>
+        /// The system's right-handed unit axes: x along its x axis, z across x and y, y across z
+        /// and x.
+        /// </summary>
+        internal static Vector3d[] UnitAxes(CoordinateSystem3d system)
+        {
+            Vector3d x = system.XAxis.Normal;
+            Vector3d z = (system.XAxis % system.YAxis).Normal;
+            return new[] { x, z % x, z };
+        }
+
+        /// <summary>
+        /// == allows 0.0001 per axis while Equals(object) compares exactly.
+        /// </summary>
+        public static bool operator ==(Point3d a, Point3d b)
+        {
+            if (ReferenceEquals(a, null) || ReferenceEquals(b, null))
+                return ReferenceEquals(a, b);
+            return a.Equals(b, Mathematics.DefaultPrecision);
+        }
+
+        public static bool operator !=(Point3d a, Point3d b)
+        {
+            return !(a == b);
+        }
+
+        public bool Equals(Point3d point, double precision)
+        {
+            return Math.Abs(X - point.X) < precision && Math.Abs(Y - point.Y) < precision && Math.Abs(Z - point.Z) < precision;
+        }
+
+        public override bool Equals(object obj)
+        {
+            Point3d point = obj as Point3d;
+            return !ReferenceEquals(point, null) && point.X == X && point.Y == Y && point.Z == Z;
+        }
+
+        public override int GetHashCode()
+        {
+            return X.GetHashCode() ^ ~Y.GetHashCode() ^ Z.GetHashCode();
+        }
+
+        public override string ToString()
+        {
+            return string.Format(CultureInfo.InvariantCulture, "X:{0}, Y:{1}, Z:{2}", X, Y, Z);
+        }
+
+        // Function @GetXmlSchema is required by the XmlSchemaProvider attribute.
+        public static XmlQualifiedName GetXmlSchema(XmlSchemaSet schemaSet)
+        {
+            return AddCoordinatesSchema(schemaSet, "Point3d");
+        }
+
+        /// <summary>
+        /// Adds a type of the given name with the attributes X, Y and Z, as WriteCoordinates writes
+        /// them.
+        /// </summary>
+        internal static XmlQualifiedName AddCoordinatesSchema(XmlSchemaSet schemaSet, string typeName)
+        {
+            if (schemaSet == null)
+                throw new ArgumentNullException("schemaSet");
+
+            var type = new XmlSchemaComplexType { Name = typeName };
+            foreach (var name in new[] { "X", "Y", "Z" })
+            {
+                type.Attributes.Add(new XmlSchemaAttribute
+                {
+                    Name = name,
+                    SchemaTypeName = new XmlQualifiedName("double", XmlSchema.Namespace),
+                    Use = XmlSchemaUse.Required
+                });
+            }
+            var schema = new XmlSchema();
+            schema.Items.Add(type);
+            schemaSet.Add(schema);
+            return new XmlQualifiedName(typeName);
+        }
+
+        internal static void WriteCoordinates(XmlWriter writer, double x, double y, double z)
+        {
+            writer.WriteAttributeString("X", XmlConvert.ToString(x));
+            writer.WriteAttributeString("Y", XmlConvert.ToString(y));
+            writer.WriteAttributeString("Z", XmlConvert.ToString(z));
+        }
+
+        /// <summary>
+        /// Reads the X, Y and Z attributes of the current element and moves past it.
+        /// </summary>
+        internal static double[] ReadCoordinates(XmlReader reader)
+        {
+            reader.MoveToContent();
+            var values = new[]
+            {
+                XmlConvert.ToDouble(reader.GetAttribute("X")),
+                XmlConvert.ToDouble(reader.GetAttribute("Y")),
+                XmlConvert.ToDouble(reader.GetAttribute("Z"))
+            };
+            bool isEmpty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (!isEmpty)
+                reader.ReadEndElement();
+            return values;
+        }
+
+        XmlSchema IXmlSerializable.GetSchema()
+        {
+            return null;
+        }
+
+        void IXmlSerializable.ReadXml(XmlReader reader)
+        {
+            double[] values = ReadCoordinates(reader);
+            X = values[0];
+            Y = values[1];
+            Z = values[2];
+        }
+
+        void IXmlSerializable.WriteXml(XmlWriter writer)
+        {
+            WriteCoordinates(writer, X, Y, Z);
+        }
+    }
+}
