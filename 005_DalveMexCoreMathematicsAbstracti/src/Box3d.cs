@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 
 namespace DalveMex.Core.Mathematics.Abstraction
@@ -14,7 +13,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         public Box3d(CoordinateSystem3d coordinateSystem, double extention1, double extention2, double extention3)
         {
             CoordinateSystem3d = coordinateSystem;
-            Vector3d[] axes = Point3d.UnitAxes(coordinateSystem);
+            Vector3d[] axes = Vector3d.UnitAxes(coordinateSystem);
             Extention1 = axes[0] * extention1;
             Extention2 = axes[1] * extention2;
             Extention3 = axes[2] * extention3;
@@ -25,14 +24,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
         public Vector3d Extention2 { get; }
         public Vector3d Extention3 { get; }
 
-        private IEnumerable<Vector3d> Extentions
+        private Vector3d[] Extentions
         {
             get { return new[] { Extention1, Extention2, Extention3 }; }
-        }
-
-        private IEnumerable<Vector3d> UnitAxes
-        {
-            get { return Point3d.UnitAxes(CoordinateSystem3d); }
         }
 
         /// <summary>
@@ -42,11 +36,12 @@ namespace DalveMex.Core.Mathematics.Abstraction
         public static bool Intersects(Box3d box1, Box3d box2)
         {
             Vector3d between = box2.CoordinateSystem3d.Origin - box1.CoordinateSystem3d.Origin;
-            var axes = box1.UnitAxes.Concat(box2.UnitAxes).ToList();
-            axes.AddRange(box1.UnitAxes.SelectMany(a => box2.UnitAxes, (a, b) => a % b).Where(axis => axis.HasLength).Select(axis => axis.Normal));
-            foreach (Vector3d axis in axes)
+            Vector3d[] axes1 = Vector3d.UnitAxes(box1.CoordinateSystem3d), axes2 = Vector3d.UnitAxes(box2.CoordinateSystem3d);
+            var crossAxes = axes1.SelectMany(a => axes2, (a, b) => a % b).Where(axis => axis.HasLength).Select(axis => axis.Normal);
+            Vector3d[] extentions = box1.Extentions.Concat(box2.Extentions).ToArray();
+            foreach (Vector3d axis in axes1.Concat(axes2).Concat(crossAxes))
             {
-                double reach = box1.Extentions.Concat(box2.Extentions).Sum(extention => Math.Abs(extention * axis));
+                double reach = extentions.Sum(extention => Math.Abs(extention * axis));
                 if (Math.Abs(between * axis) > reach)
                     return false;
             }
@@ -63,12 +58,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
             Vector3d direction = line.B - line.A;
             Vector3d start = line.A - box.CoordinateSystem3d.Origin;
             double enter = double.NegativeInfinity, leave = double.PositiveInfinity;
-            foreach (Vector3d extention in box.Extentions)
+            Vector3d[] axes = Vector3d.UnitAxes(box.CoordinateSystem3d), extentions = box.Extentions;
+            for (int i = 0; i < 3; i++)
             {
-                double half = extention.Length;
-                Vector3d axis = extention.HasLength ? extention.Normal : null;
-                if (axis == null)
-                    continue;
+                Vector3d axis = axes[i];
+                double half = extentions[i].Length;
                 double position = start * axis, along = direction * axis;
                 if (Math.Abs(along) < Mathematics.DefaultLengthPrecisionSquared)
                 {

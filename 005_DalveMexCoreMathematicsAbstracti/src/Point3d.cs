@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -8,21 +7,16 @@ namespace DalveMex.Core.Mathematics.Abstraction
 {
     [Serializable]
     [XmlSchemaProvider("GetXmlSchema")]
-    public class Point3d : IXmlSerializable
+    public class Point3d : Coordinates3d
     {
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Z { get; set; }
-
         public Point3d()
+            : base(0, 0, 0)
         {
         }
 
         public Point3d(double x, double y, double z)
+            : base(x, y, z)
         {
-            X = x;
-            Y = y;
-            Z = z;
         }
 
         /// <summary>
@@ -121,17 +115,6 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// The system's right-handed unit axes: x along its x axis, z across x and y, y across z
-        /// and x.
-        /// </summary>
-        internal static Vector3d[] UnitAxes(CoordinateSystem3d system)
-        {
-            Vector3d x = system.XAxis.Normal;
-            Vector3d z = (system.XAxis % system.YAxis).Normal;
-            return new[] { x, z % x, z };
-        }
-
-        /// <summary>
         /// == allows 0.0001 per axis while Equals(object) compares exactly.
         /// </summary>
         public static bool operator ==(Point3d a, Point3d b)
@@ -146,100 +129,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
             return !(a == b);
         }
 
-        public bool Equals(Point3d point, double precision)
-        {
-            return Math.Abs(X - point.X) < precision && Math.Abs(Y - point.Y) < precision && Math.Abs(Z - point.Z) < precision;
-        }
-
-        public override bool Equals(object obj)
-        {
-            Point3d point = obj as Point3d;
-            return !ReferenceEquals(point, null) && point.X == X && point.Y == Y && point.Z == Z;
-        }
-
-        public override int GetHashCode()
-        {
-            return X.GetHashCode() ^ ~Y.GetHashCode() ^ Z.GetHashCode();
-        }
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "X:{0}, Y:{1}, Z:{2}", X, Y, Z);
-        }
-
         // Function @GetXmlSchema is required by the XmlSchemaProvider attribute.
         public static XmlQualifiedName GetXmlSchema(XmlSchemaSet schemaSet)
         {
-            return AddCoordinatesSchema(schemaSet, "Point3d");
-        }
-
-        /// <summary>
-        /// Adds a type of the given name with the attributes X, Y and Z, as WriteCoordinates writes
-        /// them.
-        /// </summary>
-        internal static XmlQualifiedName AddCoordinatesSchema(XmlSchemaSet schemaSet, string typeName)
-        {
-            if (schemaSet == null)
-                throw new ArgumentNullException("schemaSet");
-
-            var type = new XmlSchemaComplexType { Name = typeName };
-            foreach (var name in new[] { "X", "Y", "Z" })
-            {
-                type.Attributes.Add(new XmlSchemaAttribute
-                {
-                    Name = name,
-                    SchemaTypeName = new XmlQualifiedName("double", XmlSchema.Namespace),
-                    Use = XmlSchemaUse.Required
-                });
-            }
-            var schema = new XmlSchema();
-            schema.Items.Add(type);
-            schemaSet.Add(schema);
-            return new XmlQualifiedName(typeName);
-        }
-
-        internal static void WriteCoordinates(XmlWriter writer, double x, double y, double z)
-        {
-            writer.WriteAttributeString("X", XmlConvert.ToString(x));
-            writer.WriteAttributeString("Y", XmlConvert.ToString(y));
-            writer.WriteAttributeString("Z", XmlConvert.ToString(z));
-        }
-
-        /// <summary>
-        /// Reads the X, Y and Z attributes of the current element and moves past it.
-        /// </summary>
-        internal static double[] ReadCoordinates(XmlReader reader)
-        {
-            reader.MoveToContent();
-            var values = new[]
-            {
-                XmlConvert.ToDouble(reader.GetAttribute("X")),
-                XmlConvert.ToDouble(reader.GetAttribute("Y")),
-                XmlConvert.ToDouble(reader.GetAttribute("Z"))
-            };
-            bool isEmpty = reader.IsEmptyElement;
-            reader.ReadStartElement();
-            if (!isEmpty)
-                reader.ReadEndElement();
-            return values;
-        }
-
-        XmlSchema IXmlSerializable.GetSchema()
-        {
-            return null;
-        }
-
-        void IXmlSerializable.ReadXml(XmlReader reader)
-        {
-            double[] values = ReadCoordinates(reader);
-            X = values[0];
-            Y = values[1];
-            Z = values[2];
-        }
-
-        void IXmlSerializable.WriteXml(XmlWriter writer)
-        {
-            WriteCoordinates(writer, X, Y, Z);
+            return AddXmlSchema(schemaSet, "Point3d");
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -8,21 +7,16 @@ namespace DalveMex.Core.Mathematics.Abstraction
 {
     [Serializable]
     [XmlSchemaProvider("GetXmlSchema")]
-    public class Vector3d : IXmlSerializable
+    public class Vector3d : Coordinates3d
     {
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Z { get; set; }
-
         public Vector3d()
+            : base(0, 0, 0)
         {
         }
 
         public Vector3d(double x, double y, double z)
+            : base(x, y, z)
         {
-            X = x;
-            Y = y;
-            Z = z;
         }
 
         public Vector3d(Vector3d vector)
@@ -183,11 +177,22 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
+        /// The system's right-handed unit axes: x along its x axis, z across x and y, y across z
+        /// and x.
+        /// </summary>
+        internal static Vector3d[] UnitAxes(CoordinateSystem3d system)
+        {
+            Vector3d x = system.XAxis.Normal;
+            Vector3d z = (system.XAxis % system.YAxis).Normal;
+            return new[] { x, z % x, z };
+        }
+
+        /// <summary>
         /// From the system's local coordinates to the world: the vector only turns.
         /// </summary>
         public static Vector3d operator +(Vector3d vector, CoordinateSystem3d system)
         {
-            Vector3d[] axes = Point3d.UnitAxes(system);
+            Vector3d[] axes = UnitAxes(system);
             return axes[0] * vector.X + axes[1] * vector.Y + axes[2] * vector.Z;
         }
 
@@ -196,7 +201,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         /// </summary>
         public static Vector3d operator -(Vector3d vector, CoordinateSystem3d system)
         {
-            Vector3d[] axes = Point3d.UnitAxes(system);
+            Vector3d[] axes = UnitAxes(system);
             return new Vector3d(vector * axes[0], vector * axes[1], vector * axes[2]);
         }
 
@@ -215,49 +220,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
             return !(a == b);
         }
 
-        public bool Equals(Vector3d vector, double precision)
-        {
-            return Math.Abs(X - vector.X) < precision && Math.Abs(Y - vector.Y) < precision && Math.Abs(Z - vector.Z) < precision;
-        }
-
-        public override bool Equals(object obj)
-        {
-            Vector3d vector = obj as Vector3d;
-            return !ReferenceEquals(vector, null) && vector.X == X && vector.Y == Y && vector.Z == Z;
-        }
-
-        public override int GetHashCode()
-        {
-            return X.GetHashCode() ^ ~Y.GetHashCode() ^ Z.GetHashCode();
-        }
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "X:{0}, Y:{1}, Z:{2}", X, Y, Z);
-        }
-
         // Function @GetXmlSchema is required by the XmlSchemaProvider attribute.
         public static XmlQualifiedName GetXmlSchema(XmlSchemaSet schemaSet)
         {
-            return Point3d.AddCoordinatesSchema(schemaSet, "Vector3d");
-        }
-
-        XmlSchema IXmlSerializable.GetSchema()
-        {
-            return null;
-        }
-
-        void IXmlSerializable.ReadXml(XmlReader reader)
-        {
-            double[] values = Point3d.ReadCoordinates(reader);
-            X = values[0];
-            Y = values[1];
-            Z = values[2];
-        }
-
-        void IXmlSerializable.WriteXml(XmlWriter writer)
-        {
-            Point3d.WriteCoordinates(writer, X, Y, Z);
+            return AddXmlSchema(schemaSet, "Vector3d");
         }
     }
 }
