@@ -54,7 +54,7 @@ namespace DalveMex.Server.Connect.WebApi.Extension
             global::Dapper.SqlMapper.SetTypeMap(typeof(PART_PTP_BOSS), new ConvertIDDollarSignMap<PART_PTP_BOSS>());
             // This record type lives in the part father-son service rather than the entity
             // namespace, so it is named in full.
-            global::Dapper.SqlMapper.SetTypeMap(typeof(DalveMex.Services.PartFatherSon.Abstraction.V_PARTFATHERSON), new ConvertIDDollarSignMap<DalveMex.Services.PartFatherSon.Abstraction.V_PARTFATHERSON>());
+            global::Dapper.SqlMapper.SetTypeMap(typeof(Services.PartFatherSon.Abstraction.V_PARTFATHERSON), new ConvertIDDollarSignMap<Services.PartFatherSon.Abstraction.V_PARTFATHERSON>());
             global::Dapper.SqlMapper.SetTypeMap(typeof(PART_PARTTYPEHEADER), new ConvertIDDollarSignMap<PART_PARTTYPEHEADER>());
             global::Dapper.SqlMapper.SetTypeMap(typeof(V_PART_PARTTYPEHEADER), new ConvertIDDollarSignMap<V_PART_PARTTYPEHEADER>());
             //work preparation

@@ -8,13 +8,6 @@ namespace DalveMex.Services.PartFatherSon.Abstraction
     public interface IPartFatherSonRepository
     {
     }
-
-    /// <summary>
-    /// A row of the part father-son view, mapped by ConvertIDDollarSignMap.
-    /// </summary>
-    public class V_PARTFATHERSON
-    {
-    }
 }
 
 namespace DalveMex.Services.PartFatherSon
@@ -27,6 +20,16 @@ namespace DalveMex.Services.PartFatherSon
 namespace DalveMex.Services.PartFatherSon.Repository
 {
     public class PartFatherSonRepository : Abstraction.IPartFatherSonRepository
+    {
+    }
+}
+
+namespace DalveMex.Server.Connect.Services.PartFatherSon.Abstraction
+{
+    /// <summary>
+    /// A row of the part father-son view, mapped by ConvertIDDollarSignMap.
+    /// </summary>
+    public class V_PARTFATHERSON
     {
     }
 }
