@@ -73,8 +73,11 @@ public class GeometryTests
         Near(P(3, 0, 0.5), middle);
         Near(P(3, 0, 0), pa);
         Near(P(3, 0, 1), pb);
-        Line3d.ShortestConnectionPoint(xAxis, new Line3d(P(0, 2, 0), P(5, 2, 0)), out double parallelGap);
+        Line3d.ShortestConnectionPoint(xAxis, new Line3d(P(3, 2, 0), P(5, 2, 0)), out double parallelGap, out pa, out pb);
         Assert.Equal(2, parallelGap, 9);
+        Near(P(0, 2, 0), pb);
+        Line3d.ShortestConnectionPoint(xAxis, new Line3d(P(3, 2, 0), P(3, 2, 0)), out gap, out pa, out pb);
+        Near(P(3, 0, 0), pa);
 
         var segment = new LineSegment3d(P(0, 0, 0), P(4, 0, 0));
         Assert.Equal(Math.Sqrt(13), segment.PointDistance(P(6, 3, 0)), 9);
@@ -235,8 +238,6 @@ public class GeometryTests
         Assert.Null(hit);
         Assert.True(Cylinder3d.Intersects(cylinder, P(9, 0.5, 0)) && !Cylinder3d.Intersects(cylinder, P(11, 0, 0)));
         Assert.Equal((0.0, 2.0, 5.0), (cylinder.Distance(P(5, 0.5, 0)), cylinder.Distance(P(5, 3, 0)), cylinder.Distance(P(13, 5, 0))));
-        Assert.True(Cylinder3d.Intersects(cylinder, new Cylinder3d(P(5, -5, 1.5), P(5, 5, 1.5), 2)));
-        Assert.False(Cylinder3d.Intersects(cylinder, new Cylinder3d(P(5, -5, 30), P(5, 5, 30), 1)));
 
         var caps = cylinder.Circles;
         Near(P(0, 0, 0), caps[0].CoordinateSystem3d.Origin);
@@ -273,5 +274,35 @@ public class GeometryTests
         Assert.False(Sphere3d.Intersects(sphere, new Sphere3d(P(12, 0, 0), 3), out ring, out distance));
         Assert.Equal(4, distance, 9);
         Assert.Null(sphere.PointOnSphere(P(0, 0, 0)));
+    }
+
+    static readonly Cylinder3d Upright = new Cylinder3d(P(0, 0, 0), P(0, 0, 10), 2);
+
+    [Fact]
+    public void CylinderAgainstCylinderCrossingParallelAndEndToEnd()
+    {
+        var cases = new (bool Expected, Point3d A, Point3d B)[]
+        {
+            (false, P(-5, 4, 5), P(5, 4, 5)), (false, P(-5, 2.5, 5), P(5, 2.5, 5)), (true, P(-5, 1.5, 5), P(5, 1.5, 5)),
+            (false, P(3, 0, 0), P(3, 0, 10)), (true, P(1.5, 0, 0), P(1.5, 0, 10)), (false, P(2.5, 0, 2), P(2.5, 0, 8)),
+            (false, P(0, 0, 12), P(0, 0, 20)), (true, P(0, 0, 9), P(0, 0, 17)),
+            (false, P(-5, 0, 12.5), P(5, 0, 12.5)), (true, P(-5, 1.5, 10.5), P(5, 1.5, 10.5)),
+        };
+        foreach (var (expected, a, b) in cases)
+        {
+            var other = new Cylinder3d(a, b, 2);
+            Assert.True(expected == Cylinder3d.Intersects(Upright, other, out _, out _), $"{a} to {b}");
+            Assert.True(expected == Cylinder3d.Intersects(other, Upright, out _, out _), $"{a} to {b}, swapped");
+        }
+    }
+
+    [Fact]
+    public void CylinderAgainstSegmentInsideStartingInsideAndBeside()
+    {
+        Assert.True(Cylinder3d.Intersects(Upright, new LineSegment3d(P(0.5, 0, 6), P(0.5, 0, 9)), out _, out _));
+        Assert.True(Cylinder3d.Intersects(Upright, new LineSegment3d(P(0.7, 0.5, 5), P(2.7, 0.5, 7)), out _, out _));
+        Assert.False(Cylinder3d.Intersects(Upright, new LineSegment3d(P(3, 0, 2), P(3, 0, 8)), out _, out _));
+        new LineSegment3d(P(0, 0, 0), P(10, 0, 0)).ShortestConnectionPoint(new Line3d(P(-30, 1, 0), P(5, 1, 0)), out double gap);
+        Assert.Equal(1, gap, 9);
     }
 }

@@ -553,17 +553,17 @@ namespace DalveMex.Core.Mathematics.Abstraction
             {
                 neighbour1 = ls1.B;
             }
-            // % appears to remove the axial part, leaving a vector orthogonal to cylinder1's axis.
-            // A probe segment across the near end is then built toward cylinder2 and tested
-            // against cylinder1.
+            // Crossing twice with the axis leaves the part of the vector orthogonal to cylinder1's
+            // axis. A probe segment across the near end cap is then built toward cylinder2 and
+            // tested against cylinder2.
             Vector3d n1vec = new Vector3d(neighbour1, cylinder2.Center);
-            n1vec %= n1vec % cylinder1.Direction;
+            n1vec = n1vec % cylinder1.Direction % cylinder1.Direction;
             if (n1vec.HasLength)
             {
-                n1vec = n1vec.Normal * (0.5 * cylinder1.Length);
+                n1vec = n1vec.Normal * (0.5 * cylinder1.Diameter);
             }
             LineSegment3d n1ls = new LineSegment3d(neighbour1 - n1vec, neighbour1 + n1vec);
-            if (Cylinder3d.Intersects(cylinder1, n1ls, out distance, out intersectionPoint))
+            if (Cylinder3d.Intersects(cylinder2, n1ls, out distance, out intersectionPoint))
             {
                 return true;
             }
@@ -577,13 +577,13 @@ namespace DalveMex.Core.Mathematics.Abstraction
                 neighbour2 = ls2.B;
             }
             Vector3d n2vec = new Vector3d(neighbour2, cylinder1.Center);
-            n2vec %= n2vec % cylinder2.Direction;
+            n2vec = n2vec % cylinder2.Direction % cylinder2.Direction;
             if (n2vec.HasLength)
             {
-                n2vec = n2vec.Normal * (0.5 * cylinder2.Length);
+                n2vec = n2vec.Normal * (0.5 * cylinder2.Diameter);
             }
             LineSegment3d n2ls = new LineSegment3d(neighbour2 - n2vec, neighbour2 + n2vec);
-            if (Cylinder3d.Intersects(cylinder2, n2ls, out distance, out intersectionPoint))
+            if (Cylinder3d.Intersects(cylinder1, n2ls, out distance, out intersectionPoint))
             {
                 return true;
             }

@@ -145,13 +145,13 @@ public class Line3d : IGeometric3d
 		Vector3d p3p1 = new Vector3d(p3, p1);
 		Vector3d p4p3 = new Vector3d(p3, p4);
 
-		// A degenerate second line is treated as the point p3, so pa and pb both report that
-		// point.
+		// A degenerate second line is treated as the point p3, so pa is its foot on line1 and pb
+		// is p3.
 		if (p4p3.Length < 0.0001)
 		{
 			Point3d vb = line1.ShortestConnection(p3);
 			abstand = Point3d.PointDistance(vb, p3);
-			pa = p3;
+			pa = vb;
 			pb = p3;
 			return vb;
 		}
@@ -163,7 +163,7 @@ public class Line3d : IGeometric3d
 			Point3d va = line2.ShortestConnection(p1);
 			abstand = Point3d.PointDistance(va, p1);
 			pa = p1;
-			pb = p1;
+			pb = va;
 			return va;
 		}
 
@@ -178,13 +178,14 @@ public class Line3d : IGeometric3d
 		double D2 = ((p2p1[0] * p2p1[0]) + (p2p1[1] * p2p1[1]) + (p2p1[2] * p2p1[2])) * D1 - (C2 * C2);
 
 		// For parallel lines there is no single closest pair, so the distance comes from
-		// projecting p3 onto line1, and the midpoint of the two segment midpoints is returned.
+		// projecting p3 onto line1, pa is p1 with its foot on line2 as pb, and the midpoint of
+		// the two segment midpoints is returned.
 		if (Math.Abs(D2) < Mathematics.DefaultPrecisionSquared)
 		{
 			abstand = Point3d.PointDistance(Point3d.MiddlePoint(p1, p2), Point3d.MiddlePoint(p3, p4));
 			abstand = Point3d.PointDistance(line1.ShortestConnection(p3), p3);
 			pa = p1;
-			pb = p3;
+			pb = line2.ShortestConnection(p1);
 			return Point3d.MiddlePoint(Point3d.MiddlePoint(p1, p2), Point3d.MiddlePoint(p3, p4));
 		}
 

@@ -162,7 +162,7 @@ public class LineSegment3d
 		Line3d.ShortestConnectionPoint(line, this.ToLine3d(), out abstand, out Point3d pa, out Point3d pb);
 
 		Point3d sc = this.ShortestConnection(pa);
-		abstand = Point3d.PointDistance(sc, pa);
+		abstand = line.PointDistance(sc);
 		return sc;
 	}
 
