@@ -88,11 +88,6 @@ namespace DalveMex.Core.Mathematics.Abstraction
             return new Vector3d(b, a);
         }
 
-        public static Point3d operator *(double scalar, Point3d point)
-        {
-            return new Point3d(point.X * scalar, point.Y * scalar, point.Z * scalar);
-        }
-
         public static Point3d operator /(Point3d point, double divisor)
         {
             return new Point3d(point.X / divisor, point.Y / divisor, point.Z / divisor);

@@ -1,0 +1,6 @@
+namespace DalveMex.Core.Mathematics.Abstraction
+{
+    public interface IGeometric2d
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace DalveMex.Core.Mathematics.Abstraction
+{
+    public interface IVector2d
+    {
+        double X { get; }
+        double Y { get; }
+    }
+}
