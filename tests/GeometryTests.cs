@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using DalveMex.Core.Mathematics.Abstraction;
 using Xunit;
@@ -215,7 +216,21 @@ public class GeometryTests
     }
 
     [Fact]
-    public void CoordinateSystem3dXmlRoundTrip()
+    public void CircleLineIntersectionsWithRoundedNormalsAndNearMissesAcrossPlanes()
+    {
+        // The unit normal of (0, 3, 3) dotted with itself rounds to just above 1.
+        var tilted = new CircleLine3d(P(0, 0, 0), V(0, 3, 3), 5);
+        Assert.Equal(5, Intersect<CircleLine3d>(tilted, new CircleLine3d(P(0, 0, 0), V(0, 3, 3), 5), IGeometric3dIntersectResult.Simplified).Radius, 9);
+        Assert.Same(tilted, Intersect<CircleLine3d>(tilted, new Plane3d(V(0, 3, 3), P(0, 0, 0)), IGeometric3dIntersectResult.Simplified));
+
+        // The small circle passes 0.009 above the ring at (2, 0, 0.009), within the precision 0.01.
+        var ring = new CircleLine3d(P(0, 0, 0), V(0, 0, 1), 2);
+        Assert.Equal(IGeometric3dIntersectResult.Simplified, ring.IntersectsGeometric3d(new CircleLine3d(P(2, -0.4, 0.309), V(0, 3, 4), 0.5), out IGeometric3d touch, 0.01));
+        Assert.True(P(2, 0, 0.009).Equals(Assert.IsType<PointList>(touch).Points.Single(), 1e-4));
+    }
+
+    [Fact]
+    public void CoordinateSystem3dXmlAndSphere3dDataContractRoundTrips()
     {
         var system = new CoordinateSystem3d(P(1.5, -2, 3), V(0, 1, 0), V(-1, 0, 0));
         var serializer = new XmlSerializer(typeof(CoordinateSystem3d));
@@ -226,6 +241,14 @@ public class GeometryTests
 
         Assert.Contains("<Origin X=\"1.5\" Y=\"-2\" Z=\"3\"", text.ToString());
         Assert.True(read == system);
+
+        var contract = new DataContractSerializer(typeof(Sphere3d));
+        var stream = new MemoryStream();
+        contract.WriteObject(stream, new Sphere3d(P(1, 2, 3), 4));
+        stream.Position = 0;
+        var sphere = (Sphere3d)contract.ReadObject(stream);
+        Near(P(1, 2, 3), sphere.Center);
+        Assert.Equal(4, sphere.Radius);
     }
 
     [Fact]

@@ -400,10 +400,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			Vector3d n1 = circleLine1.Normal;
 			Vector3d n2 = circleLine2.Normal;
 
-			// Acos of a dot product above 1 through rounding yields NaN; the normals are unit
-			// length, so the product should stay in [-1, 1], and the flip above makes it
-			// non-negative so the angle lies in [0, pi/2].
-			double sinweb = Math.Sin(Math.Acos(circleLine1.Normal * circleLine2.Normal));
+			// Mathematics.Arccos clamps a dot product that rounding lifts above 1, where Math.Acos
+			// would yield NaN; the flip above makes it non-negative so the angle lies in [0, pi/2].
+			double sinweb = Math.Sin(Mathematics.Arccos(circleLine1.Normal * circleLine2.Normal));
 
 			Plane3d p1 = circleLine1.ToPlane3d();
 			Plane3d p2 = circleLine2.ToPlane3d();
@@ -598,10 +597,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			{
 				IGeometric3d pointpointList;
 				IGeometric3dIntersectResult state;
-				if ((state = Line3d.IntersectsGeometric3d(line, circleLine1, out pointpointList, precision)) == IGeometric3dIntersectResult.Simplified)
+				if ((state = Line3d.IntersectsGeometric3d(line, circleLine2, out pointpointList, precision)) == IGeometric3dIntersectResult.Simplified)
 				{
 					IGeometric3d testT;
-					if (PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine2, out testT, precision) == IGeometric3dIntersectResult.Simplified)
+					if (PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine1, out testT, precision) == IGeometric3dIntersectResult.Simplified)
 					{
 						result = testT;
 						return IGeometric3dIntersectResult.Simplified;
@@ -615,9 +614,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 			int anzahl = (int)(Math.PI * 2.0 * r2 / precision) + 1;
 			// Dividing by anzahl - 1 makes the last sample repeat the first at angle 2 pi; anzahl
-			// is at least 1, and equals 1 only when r2 is below precision over 2 pi, where this
-			// divides by zero and gives infinity.
-			double winkel = (Math.PI * 2.0) / (anzahl - 1);
+			// is at least 1, and equals 1 only when r2 is below precision over 2 pi, where the
+			// one sample lies at angle 0.
+			double winkel = (Math.PI * 2.0) / Math.Max(anzahl - 1, 1);
 			PointList liste = new PointList();
 
 			Point3d pt;
@@ -664,7 +663,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 				return IGeometric3dIntersectResult.Contradiction;
 			}
 
-			double sinwinkel = Math.Sin(Math.Acos(plane.Normal * circleLine.Normal));
+			double sinwinkel = Math.Sin(Mathematics.Arccos(plane.Normal * circleLine.Normal));
 
 			// zweitstärkster Test, ob der Schnitt sinngemäß ist:
 			if ((scal1318 - circleLine.Radius * sinwinkel) >= precision)

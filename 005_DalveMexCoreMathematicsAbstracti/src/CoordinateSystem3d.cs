@@ -439,11 +439,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
                 var xAxis = this.xAxis;
                 var yAxis = this.yAxis;
 
-                // x is normalised when its squared length exceeds 1e-8 and y only above 0.0001;
-                // shorter axes stay as they are, and the constructor rejects them below 1e-16.
+                // Each axis is normalised when its squared length exceeds 1e-8; shorter axes stay
+                // as they are, and the constructor rejects them below 1e-16.
                 if (xLength > 1e-8 && !Mathematics.RealEqual(xLength, 1.0))
                     xAxis = this.xAxis.Normal;
-                if (yLength > 0.0001 && !Mathematics.RealEqual(yLength, 1.0))
+                if (yLength > 1e-8 && !Mathematics.RealEqual(yLength, 1.0))
                     yAxis = this.yAxis.Normal;
 
                 return new CoordinateSystem3d(origin,

@@ -339,7 +339,7 @@ public class Line3d : IGeometric3d
 				// Sampling step is about precision; for example a 0.05 long chord at precision
 				// 0.01 gives N = 6 points spaced 0.01 apart.
 				int N = (int)(intersectionLine.Length / precision + 1);
-				Vector3d stepVector = intersectionLine.ToVector3d() / (N - 1);
+				Vector3d stepVector = intersectionLine.ToVector3d() / Math.Max(N - 1, 1);
 				for (int i = 0; i < N; i++)
 				{
 					Point3d linePoint = intersectionLine.A + (i * stepVector);

@@ -149,8 +149,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 			try
 			{
-				// The denominator is zero when a, b and c lie on one line.
+				// The denominator is zero when a, b and c lie on one line; dividing by it gives
+				// infinity, not an exception, so the exception is raised here.
 				inverted = 1 / (dot00 * dot11 - dot01 * dot01);
+				if (double.IsInfinity(inverted)) throw new DivideByZeroException();
 			}
 			catch
 			{

@@ -13,7 +13,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
     public class Sphere3d : IGeometric3d
     {
         #region Constructors
+        [DataMember]
         private Point3d center;
+        [DataMember]
         private double radius;
 
         public Point3d Center { get { return center; } }
