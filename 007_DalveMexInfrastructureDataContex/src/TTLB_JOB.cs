@@ -51,7 +51,7 @@ public class TTLB_JOB
     /// <summary>
     /// Identifier of the worker process.
     /// </summary>
-    public byte WORKERNUMBER { get; set; } // INTEGER
+    public int WORKERNUMBER { get; set; } // INTEGER
 
     /// <summary>
     /// Identifier of the worker host.
