@@ -40,6 +40,7 @@ namespace ValbeLio.License.Client.Handler
                 SetAuthorizationHeader(request);
 
                 // RESEND new request after token refresh whatever success or error
+                response.Dispose();
                 response = await base.SendAsync(request, ct);
             }
 
