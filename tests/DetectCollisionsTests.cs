@@ -13,7 +13,7 @@ public class DetectCollisionsTests
         File.WriteAllText(Path.Combine(folder, "operation.txt"), "operation");
 
         var start = new ProcessStartInfo("mono");
-        foreach (var argument in new[] { Path.Combine(root, "001_DetectCollisions/bin/Debug/net48/DetectCollisions.exe"), folder, "machine.txt", "operation.txt", "result.txt", "", "", "1", "0" })
+        foreach (var argument in new[] { Path.Combine(root, "src/DetectCollisions/bin/Debug/net48/DetectCollisions.exe"), folder, "machine.txt", "operation.txt", "result.txt", "", "", "1", "0" })
             start.ArgumentList.Add(argument);
         using var process = Process.Start(start);
         process.WaitForExit(60000);

@@ -2,7 +2,7 @@
  * Stand-in for TestLibrary.dll, the maker's native collision engine, which can't be had here.
  * It computes no collisions: it checks that the machine and operation files open under the
  * folder, writes one line naming both files and the two flags into the result file (when one
- * is named) and returns 0. Built by 001_DetectCollisions/DetectCollisions.csproj into
+ * is named) and returns 0. Built by src/DetectCollisions/DetectCollisions.csproj into
  * libTestLibrary.so beside DetectCollisions.exe, where Mono finds it for "TestLibrary.dll".
  */
 #include <stdio.h>
