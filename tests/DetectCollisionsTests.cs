@@ -19,6 +19,6 @@ public class DetectCollisionsTests
         process.WaitForExit(60000);
 
         Assert.Equal(0, process.ExitCode);
-        Assert.Equal("machine=machine.txt operation=operation.txt allCollitions=1 allPoints=0", File.ReadAllText(Path.Combine(folder, "result.txt")).Trim());
+        Assert.Equal("machine=machine.txt operation=operation.txt allCollisions=1 allPoints=0", File.ReadAllText(Path.Combine(folder, "result.txt")).Trim());
     }
 }

@@ -1,10 +1,7 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.IO;
-
-using DetectCollisions;
 
 namespace DetectCollisions
 {
@@ -18,19 +15,17 @@ namespace DetectCollisions
         /// Every string goes out as an ANSI char pointer; a null argument reaches the library as a
         /// null pointer.
         /// </summary>
-        [DllImport("TestLibrary.dll", EntryPoint = "detectCollision", CharSet = CharSet.Auto, SetLastError = true, CallingConvention = CallingConvention.Cdecl)] private static extern int detectCollision([MarshalAs(UnmanagedType.LPStr)] String path, [MarshalAs(UnmanagedType.LPStr)] String machineFile, [MarshalAs(UnmanagedType.LPStr)] String operationFile, [MarshalAs(UnmanagedType.LPStr)] String resultFile, [MarshalAs(UnmanagedType.LPStr)] String errorFile, [MarshalAs(UnmanagedType.LPStr)] String logFile, [MarshalAs(UnmanagedType.I4)] int allCollitions, [MarshalAs(UnmanagedType.I4)] int allPoints);
+        [DllImport("TestLibrary.dll", EntryPoint = "detectCollision", CharSet = CharSet.Auto, SetLastError = true, CallingConvention = CallingConvention.Cdecl)] private static extern int detectCollision([MarshalAs(UnmanagedType.LPStr)] String path, [MarshalAs(UnmanagedType.LPStr)] String machineFile, [MarshalAs(UnmanagedType.LPStr)] String operationFile, [MarshalAs(UnmanagedType.LPStr)] String resultFile, [MarshalAs(UnmanagedType.LPStr)] String errorFile, [MarshalAs(UnmanagedType.LPStr)] String logFile, [MarshalAs(UnmanagedType.I4)] int allCollisions, [MarshalAs(UnmanagedType.I4)] int allPoints);
         
         [STAThread]
 
         static int Main(string[] args)
         {
-            string length;
-
             try
             {
                 // Only probes that eight arguments exist; on failure the message shows, and the
                 // next block then fails again and returns 1005.
-                length = args[7];
+                _ = args[7];
             }
             catch (Exception caught)
             {
@@ -42,14 +37,14 @@ namespace DetectCollisions
                 string dir = args[0];
                 // An empty file-name argument is passed as null, and a separator is always
                 // appended to the folder.
-                return (detectCollision(dir + Path.DirectorySeparatorChar, args[1] == String.Empty ? null : args[1], args[2] == String.Empty ? null : args[2], args[3] == String.Empty ? null : args[3], args[4] == String.Empty ? null : args[4], args[5] == String.Empty ? null : args[5], int.Parse(args[6]), int.Parse(args[7])));
+                return detectCollision(dir + Path.DirectorySeparatorChar, args[1] == String.Empty ? null : args[1], args[2] == String.Empty ? null : args[2], args[3] == String.Empty ? null : args[3], args[4] == String.Empty ? null : args[4], args[5] == String.Empty ? null : args[5], int.Parse(args[6]), int.Parse(args[7]));
             }
-            catch (System.FormatException)
+            catch (FormatException)
             {
                 MessageBox.Show("Collision test error", "Collision error FormatException");
                 return 1006;
             }
-            catch (System.IndexOutOfRangeException)
+            catch (IndexOutOfRangeException)
             {
                 MessageBox.Show("Args has not the size of 8", "Collision error IndexOutOfRangeException");
                 return 1005;

@@ -21,7 +21,7 @@ static int open_under(const char *path, const char *name, const char *mode, FILE
 
 int detectCollision(const char *path, const char *machineFile, const char *operationFile,
                     const char *resultFile, const char *errorFile, const char *logFile,
-                    int allCollitions, int allPoints)
+                    int allCollisions, int allPoints)
 {
     FILE *file;
     (void)errorFile;
@@ -38,8 +38,8 @@ int detectCollision(const char *path, const char *machineFile, const char *opera
     {
         if (!open_under(path, resultFile, "w", &file))
             return CANT_WRITE_RESULT;
-        fprintf(file, "machine=%s operation=%s allCollitions=%d allPoints=%d\n",
-                machineFile, operationFile, allCollitions, allPoints);
+        fprintf(file, "machine=%s operation=%s allCollisions=%d allPoints=%d\n",
+                machineFile, operationFile, allCollisions, allPoints);
         fclose(file);
     }
     return 0;
