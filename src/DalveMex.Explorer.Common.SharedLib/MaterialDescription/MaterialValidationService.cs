@@ -65,7 +65,7 @@ namespace DalveMex.Explorer.Common.SharedLib.MaterialDescription
 
         static (bool NamingIsValid, string ResultText) ValidateMaterialName(List<string> existingMaterialNames, string currentMaterialName)
         {
-            // Ensure the name does not exists yet
+            // Ensure the name does not exist yet
             if (existingMaterialNames.Contains(currentMaterialName.Trim()))
             {
                 // The duplicate check runs before the blank check and calls Trim(), so a null name
@@ -81,7 +81,7 @@ namespace DalveMex.Explorer.Common.SharedLib.MaterialDescription
                 return (false, CustomStrings.MaterialNameIsEmptyOrWhitespace);
             }
 
-            // Ensure the material nameDoesn'tContainsTabCharacter
+            // Ensure the material name doesn't contain a tab character
             if (currentMaterialName.Trim().Contains("\t"))
             {
                 // Tabs are only rejected inside the trimmed name. Leading or trailing tabs are
