@@ -197,13 +197,13 @@ namespace DalveMex.Core.Mathematics.Abstraction
 				// v2 is the perpendicular bisector direction used to meet the line through pT
 				// along dirC.
 				Vector3d v2 = v % (v % dirT);
-				double scal4502 = 0.0;
+				double scalar = 0.0;
 				if (Vector3d.AreColinear(v, dirC))
 					puc = p1;
 				else
 					puc = Line3d.ShortestConnectionPoint(
 						new Line3d(pT, pT + dirC),
-						new Line3d(p1, p1 + v2), out scal4502);
+						new Line3d(p1, p1 + v2), out scalar);
 
 				if (normal.Length > 0.0)
 					this.normal = normal.Normal;
@@ -654,10 +654,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			if (circleLine.Normal * plane.Normal < 0.0)
 				circleLine = circleLine.GetFlipped();
 
-			double scal1318 = Math.Abs(plane.GetDistanceToPlane(circleLine.Center));
+			double centerDistance = Math.Abs(plane.GetDistanceToPlane(circleLine.Center));
 			// A plane farther from the centre than the radius misses every circle point, whatever
 			// the tilt.
-			if (scal1318 - circleLine.Radius >= precision)
+			if (centerDistance - circleLine.Radius >= precision)
 			{
 				result = null;
 				return IGeometric3dIntersectResult.Contradiction;
@@ -666,7 +666,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			double sinwinkel = Math.Sin(Mathematics.Arccos(plane.Normal * circleLine.Normal));
 
 			// zweitstärkster Test, ob der Schnitt sinngemäß ist:
-			if ((scal1318 - circleLine.Radius * sinwinkel) >= precision)
+			if ((centerDistance - circleLine.Radius * sinwinkel) >= precision)
 			{
 				result = null;
 				return IGeometric3dIntersectResult.Contradiction;
@@ -675,11 +675,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			{
 				// hier handelt es sich also um Kreis und
 				// windschiefe Ebene mit nicht zu großem Abstand
-				if (Math.Abs(scal1318 - circleLine.Radius * sinwinkel) < precision)
+				if (Math.Abs(centerDistance - circleLine.Radius * sinwinkel) < precision)
 				{
 					// Both distance and tilted reach near zero means the circle lies in the plane,
 					// so the whole circle is the result.
-					if (Math.Abs(scal1318 + circleLine.Radius * sinwinkel) < precision)
+					if (Math.Abs(centerDistance + circleLine.Radius * sinwinkel) < precision)
 					{
 						result = circleLine;
 						return IGeometric3dIntersectResult.Simplified;

@@ -552,26 +552,26 @@ namespace DalveMex.Core.Mathematics.Abstraction
             }
             // Element names and order must match WriteXml and ReadXml: Origin, XAxis, YAxis, each
             // exactly once.
-            var XorigineElement = new XmlSchemaElement();
-            XorigineElement.Name = "Origin";
-            XorigineElement.SchemaTypeName = point3dQName;
-            XorigineElement.MinOccurs = decimal.One;
-            XorigineElement.MaxOccurs = decimal.One;
-            containingSequence.Items.Add(XorigineElement);
-            var XXAxisElement = new XmlSchemaElement()
+            var originElement = new XmlSchemaElement();
+            originElement.Name = "Origin";
+            originElement.SchemaTypeName = point3dQName;
+            originElement.MinOccurs = decimal.One;
+            originElement.MaxOccurs = decimal.One;
+            containingSequence.Items.Add(originElement);
+            var xAxisElement = new XmlSchemaElement()
             {
                 Name = "XAxis",
                 SchemaTypeName = vector3dQName,
                 MinOccurs = decimal.One,
                 MaxOccurs = decimal.One
             };
-            containingSequence.Items.Add(XXAxisElement);
-            var XYAxisElement = new XmlSchemaElement();
-            XYAxisElement.Name = "YAxis";
-            XYAxisElement.SchemaTypeName = vector3dQName;
-            XYAxisElement.MinOccurs = decimal.One;
-            XYAxisElement.MaxOccurs = decimal.One;
-            containingSequence.Items.Add(XYAxisElement);
+            containingSequence.Items.Add(xAxisElement);
+            var yAxisElement = new XmlSchemaElement();
+            yAxisElement.Name = "YAxis";
+            yAxisElement.SchemaTypeName = vector3dQName;
+            yAxisElement.MinOccurs = decimal.One;
+            yAxisElement.MaxOccurs = decimal.One;
+            containingSequence.Items.Add(yAxisElement);
 
             schema.Items.Add(containingType);
             schemaSet.Add(schema);

@@ -105,16 +105,16 @@ public class Line3d : IGeometric3d
 	{
 		// A and B only fix the direction, so the line is infinite and the projection is never
 		// clamped to the segment.
-		Vector3d vactor = new Vector3d(A, B);
+		Vector3d direction = new Vector3d(A, B);
 		// With A and B coinciding there is no direction to project onto, so A itself stands for
 		// the line.
-		if (vactor.Length < 1e-20)
+		if (direction.Length < 1e-20)
 		{
 			return A;   //units verschmozen
 		}
 
 		Vector3d Ap = new Vector3d(A, p);
-		Vector3d norm = vactor.Normal;
+		Vector3d norm = direction.Normal;
 		// e is the signed length of the projection of A->p onto the unit direction; it may be
 		// negative or exceed the A-B distance.
 		double e = Ap * norm;

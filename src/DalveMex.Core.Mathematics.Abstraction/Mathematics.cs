@@ -115,8 +115,8 @@ public static class Mathematics
 		// at 3π/2. An angle of exactly 2π is kept as it is.
 		if (angle < 0 || angle > maxAngle)
 		{
-			double zaehler = (Math.Floor(angle / maxAngle));
-			angle -= (zaehler * maxAngle);
+			double quotient = (Math.Floor(angle / maxAngle));
+			angle -= (quotient * maxAngle);
 		}
 
 		return angle;
@@ -133,8 +133,8 @@ public static class Mathematics
 		{
 			// For example minAngle -π, range 2π and angle 3π give Floor(4π/2π) = 2, so the angle
 			// becomes -π.
-			double denominator = (Math.Floor((angle - minAngle) / range));
-			angle -= (denominator * range);
+			double quotient = (Math.Floor((angle - minAngle) / range));
+			angle -= (quotient * range);
 		}
 
 		return angle;

@@ -151,14 +151,14 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             Line3d line = cylinder.ToLine3d();
             // Catches a cylinder that touches an edge but misses the face and every corner.
-            foreach (var recineie in rectangle.LineSegments)
+            foreach (var edge in rectangle.LineSegments)
             {
                 Line3d.ShortestConnectionPoint(line,
-                                            recineie.ToLine3d(),
+                                            edge.ToLine3d(),
                                             out distance, out Point3d ptTemp, out intersectionPoint);
                 if (distance <= cylinder.Radius)
                 {
-                    double scalar = recineie.ShortestConnectionScalarValue(intersectionPoint);
+                    double scalar = edge.ShortestConnectionScalarValue(intersectionPoint);
                     // Only hits strictly inside the edge count; scalar 0 and 1 are the corners,
                     // which the loop above already tested.
                     if( (scalar > 0) &&( scalar < 1 ) )
