@@ -328,7 +328,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 		{
 			// A null partner or a precision below 1e-8 is treated as no intersection attempt and
 			// the result is Unchanged.
-			if (other == null || precision < 1e-8)
+			if (other == null || precision < Mathematics.DefaultLengthPrecision)
 			{
 				result = null;
 				return IGeometric3dIntersectResult.Unchanged;
@@ -612,11 +612,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			// komplanar verlaufen und sich im Raum schneiden, allerdings aber
 			// an Positionen, die sich noch in engen Grenzen bewegen ...
 
-			int anzahl = (int)(Math.PI * 2.0 * r2 / precision) + 1;
+			int anzahl = (int)(Mathematics.Pi2 * r2 / precision) + 1;
 			// Dividing by anzahl - 1 makes the last sample repeat the first at angle 2 pi; anzahl
 			// is at least 1, and equals 1 only when r2 is below precision over 2 pi, where the
 			// one sample lies at angle 0.
-			double winkel = (Math.PI * 2.0) / Math.Max(anzahl - 1, 1);
+			double winkel = Mathematics.Pi2 / Math.Max(anzahl - 1, 1);
 			PointList liste = new PointList();
 
 			Point3d pt;

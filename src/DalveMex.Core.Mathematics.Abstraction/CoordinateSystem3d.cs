@@ -51,16 +51,16 @@ namespace DalveMex.Core.Mathematics.Abstraction
             var result = CheckCoordinateSystem3dResultEnum.OK;
 
             // Flags are OR-ed, so one call can report several problems; OK means no flag was set.
-            if (xAxis.SquaredLength < 1e-16) result |= CheckCoordinateSystem3dResultEnum.XSHORT;
-            if (yAxis.SquaredLength < 1e-16) result |= CheckCoordinateSystem3dResultEnum.YSHORT;
+            if (xAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared) result |= CheckCoordinateSystem3dResultEnum.XSHORT;
+            if (yAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared) result |= CheckCoordinateSystem3dResultEnum.YSHORT;
 
             // 平行・直交チェック
             if (result == CheckCoordinateSystem3dResultEnum.OK)
             {
                 if (Vector3d.AreColinear(xAxis, yAxis)) result |= CheckCoordinateSystem3dResultEnum.COLINEAR;
-                // The dot product is taken on the raw axes, so for non-unit axes the 0.0001
+                // The dot product is taken on the raw axes, so for non-unit axes the DefaultPrecision
                 // tolerance scales with their lengths.
-                if (Math.Abs(xAxis*yAxis) > 0.0001) result |= CheckCoordinateSystem3dResultEnum.NONORTHOGONAL;
+                if (Math.Abs(xAxis*yAxis) > Mathematics.DefaultPrecision) result |= CheckCoordinateSystem3dResultEnum.NONORTHOGONAL;
             }
 
             // 規格化チェック
@@ -78,9 +78,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
         /// </summary>
         public CoordinateSystem3d(Point3d origin, Vector3d xAxis, Vector3d yAxis)
         {
-            if (xAxis == null || xAxis.SquaredLength < 1e-16)
+            if (xAxis == null || xAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared)
                 throw new ArgumentException("CoordinateSystem3d: Vector too short", "xAxis");
-            if (yAxis == null || yAxis.SquaredLength < 1e-16)
+            if (yAxis == null || yAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared)
                 throw new ArgumentException("CoordinateSystem3d: Vector too short", "yAxis");
             if (Vector3d.AreColinear(xAxis, yAxis))
                 throw new ArgumentException("CoordinateSystem3d: Vectors are colinear");
@@ -130,7 +130,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             var yLength = yAxis.SquaredLength;
             // Both axes below 1e-16 squared (length 1e-8) leaves nothing to keep: the strict modes
             // throw, and the exceptionless modes return the world XY frame.
-            if (xLength < 1e-16 && yLength < 1e-16)
+            if (xLength < Mathematics.DefaultLengthPrecisionSquared && yLength < Mathematics.DefaultLengthPrecisionSquared)
             {
                 if (keepAxis == CreateBestCoordinateSystemAxisEnum.KeepAxisX ||
                     keepAxis == CreateBestCoordinateSystemAxisEnum.KeepAxisY)
@@ -141,13 +141,13 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             if (keepAxis == CreateBestCoordinateSystemAxisEnum.KeepAxisX)
             {
-                if (xAxis.SquaredLength < 1e-16) throw new ArgumentNullException("xAxis");
+                if (xAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared) throw new ArgumentNullException("xAxis");
             }
             else if (keepAxis == CreateBestCoordinateSystemAxisEnum.KeepAxisXExceptionless)
             {
                 // A short x cannot be kept, so the frame is rebuilt around y instead; y is long
                 // here because the both-short case has already returned.
-                if (xAxis.SquaredLength < 1e-16)
+                if (xAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared)
                     return CreateBestCoordinateSystem3d(origin, xAxis, yAxis,
                                                         CreateBestCoordinateSystemAxisEnum.KeepAxisYExceptionless);
             }
@@ -155,7 +155,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             {
                 // Reached for KeepAxisY as well as KeepAxisYExceptionless, so a short y in
                 // KeepAxisY also switches to KeepAxisXExceptionless instead of throwing.
-                if (yAxis.SquaredLength < 1e-16)
+                if (yAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared)
                     return CreateBestCoordinateSystem3d(origin, xAxis, yAxis,
                                                         CreateBestCoordinateSystemAxisEnum.KeepAxisXExceptionless);
             }
@@ -173,7 +173,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             }
 
             if (!Mathematics.RealEqual(xAxis.SquaredLength, 1.0)) xAxis = xAxis.Normal;
-            if (yAxis.SquaredLength < 1e-16)
+            if (yAxis.SquaredLength < Mathematics.DefaultLengthPrecisionSquared)
             {
                 if (keepAxis == CreateBestCoordinateSystemAxisEnum.KeepAxisX)
                     throw new ArgumentNullException("yAxis");
@@ -194,7 +194,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
                     yAxis = Vector3d.ZAxis;
             }
 
-            if (Math.Abs(xAxis*yAxis) > 0.0001)
+            if (Math.Abs(xAxis*yAxis) > Mathematics.DefaultPrecision)
                 yAxis = xAxis%(yAxis%xAxis);
             if (!Mathematics.RealEqual(yAxis.SquaredLength, 1.0)) yAxis = yAxis.Normal;
 
@@ -441,9 +441,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
                 // Each axis is normalised when its squared length exceeds 1e-8; shorter axes stay
                 // as they are, and the constructor rejects them below 1e-16.
-                if (xLength > 1e-8 && !Mathematics.RealEqual(xLength, 1.0))
+                if (xLength > Mathematics.DefaultPrecisionSquared && !Mathematics.RealEqual(xLength, 1.0))
                     xAxis = this.xAxis.Normal;
-                if (yLength > 1e-8 && !Mathematics.RealEqual(yLength, 1.0))
+                if (yLength > Mathematics.DefaultPrecisionSquared && !Mathematics.RealEqual(yLength, 1.0))
                     yAxis = this.yAxis.Normal;
 
                 return new CoordinateSystem3d(origin,

@@ -908,9 +908,9 @@ namespace DalveMex.Core.Mathematics.Abstraction
             Line3d oLine = new Line3d(cylinder.Center, cylinder.Direction);
             intersectionPoint = lineSegment.ShortestConnectionPoint(oLine, out distance);
             distance = distance - cylinder.Radius;
-            // A tolerance of 0.0001 counts near-tangent segments as hits; distance is clamped to 0
-            // on a hit.
-            if (distance < 0.0001)
+            // A tolerance of DefaultPrecision counts near-tangent segments as hits; distance is
+            // clamped to 0 on a hit.
+            if (distance < Mathematics.DefaultPrecision)
             {
                 distance = 0.0;
                 return true;
@@ -954,7 +954,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             {
                 // A gap equal to the radius within 1e-8 counts as tangent, giving a single
                 // touching point.
-                if (Math.Abs(distance - cylinder.Radius) < 0.00000001)
+                if (Math.Abs(distance - cylinder.Radius) < Mathematics.DefaultLengthPrecision)
                 {
                     result = new PointList(new List<Point3d>() { neighbour2 });
                     return true;

@@ -132,7 +132,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         /// </returns>
         public override bool Equals(object obj)
         {
-            return AreEqual(this, obj as EulerAngles, 0.0001);
+            return AreEqual(this, obj as EulerAngles, Mathematics.DefaultPrecision);
         }
 
         /// <summary>

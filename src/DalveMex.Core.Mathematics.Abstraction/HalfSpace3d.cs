@@ -57,7 +57,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         {
             // A null other or a precision below 1e-8 is treated as no interaction rather than an
             // error.
-            if ((other == null) || (precision < 0.00000001))
+            if ((other == null) || (precision < Mathematics.DefaultLengthPrecision))
             {
                 result = null;
                 return IGeometric3dIntersectResult.Unchanged;

@@ -112,7 +112,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             double size = v.Length;
 
             // For an end gap below 1e-4, the segment is treated as the point A.
-            if (size < 0.0001) // prevent div by zero
+            if (size < Mathematics.DefaultPrecision) // prevent div by zero
                 return A;
 
             Vector2d ap = new Vector2d(A, p);

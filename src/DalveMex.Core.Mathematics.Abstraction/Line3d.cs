@@ -147,7 +147,7 @@ public class Line3d : IGeometric3d
 
 		// A degenerate second line is treated as the point p3, so pa is its foot on line1 and pb
 		// is p3.
-		if (p4p3.Length < 0.0001)
+		if (p4p3.Length < Mathematics.DefaultPrecision)
 		{
 			Point3d vb = line1.ShortestConnection(p3);
 			abstand = Point3d.PointDistance(vb, p3);
@@ -158,7 +158,7 @@ public class Line3d : IGeometric3d
 
 		Vector3d p2p1 = new Vector3d(p1, p2);
 		// The same fallback applies when the first line collapses to the point p1.
-		if (p2p1.Length < 0.0001)
+		if (p2p1.Length < Mathematics.DefaultPrecision)
 		{
 			Point3d va = line2.ShortestConnection(p1);
 			abstand = Point3d.PointDistance(va, p1);

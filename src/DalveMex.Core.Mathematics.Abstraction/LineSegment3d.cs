@@ -132,7 +132,7 @@ public class LineSegment3d
 		double length = vector.Length;
 		// This degenerate threshold is much coarser than the 1e-20 one in
 		// ShortestConnectionScalarValue.
-		if (length < 1e-4)
+		if (length < Mathematics.DefaultPrecision)
 		{
 			return this.A;   //units verschmozen
 		}

@@ -109,7 +109,7 @@ public static class Mathematics
 	/// <returns></returns>
 	public static double NormalizeAngle(double angle)
 	{
-		double maxAngle = 2 * Math.PI;
+		double maxAngle = Pi2;
 
 		// Floor maps negative angles up as well; for example -π/2 gives a quotient of -1 and ends
 		// at 3π/2. An angle of exactly 2π is kept as it is.

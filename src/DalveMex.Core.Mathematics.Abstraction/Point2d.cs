@@ -180,7 +180,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			}
 			// == allows 0.0001 per axis while Equals(object) compares exactly, so (0,0) and
 			// (0.00005,0) are == but not Equals.
-			return a.Equals(b, 0.0001);
+			return a.Equals(b, Mathematics.DefaultPrecision);
 		}
 
 		public static bool operator !=(Point2d a, Point2d b)
