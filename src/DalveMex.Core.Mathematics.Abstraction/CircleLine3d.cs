@@ -528,11 +528,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			if (Plane3d.Intersects(p1, p2, out line))
 			{
 				IGeometric3d interpointList;
-				IGeometric3dIntersectResult state1;
-				if ((state1 = Line3d.IntersectsGeometric3d(line, circleLine1, out interpointList, precision)) == IGeometric3dIntersectResult.Simplified)
+				if (Line3d.IntersectsGeometric3d(line, circleLine1, out interpointList, precision) == IGeometric3dIntersectResult.Simplified)
 				{
 					IGeometric3d testResult;
-					if ((PointList.IntersectsGeometric3d(interpointList as PointList, circleLine2, out testResult, precision)) == IGeometric3dIntersectResult.Simplified)
+					if (PointList.IntersectsGeometric3d(interpointList as PointList, circleLine2, out testResult, precision) == IGeometric3dIntersectResult.Simplified)
 					{
 						result = testResult;
 						return IGeometric3dIntersectResult.Simplified;
@@ -582,11 +581,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			if (Plane3d.Intersects(p, p1, out line))
 			{
 				IGeometric3d pointpointList;
-				IGeometric3dIntersectResult state1;
-				if ((state1 = Line3d.IntersectsGeometric3d(line, circleLine1, out pointpointList, precision)) == IGeometric3dIntersectResult.Simplified)
+				if (Line3d.IntersectsGeometric3d(line, circleLine1, out pointpointList, precision) == IGeometric3dIntersectResult.Simplified)
 				{
 					IGeometric3d testT;
-					if ((state1 = PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine2, out testT, precision)) == IGeometric3dIntersectResult.Simplified)
+					if (PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine2, out testT, precision) == IGeometric3dIntersectResult.Simplified)
 					{
 						result = testT;
 						return IGeometric3dIntersectResult.Simplified;
@@ -596,8 +594,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			if (Plane3d.Intersects(p, p2, out line))
 			{
 				IGeometric3d pointpointList;
-				IGeometric3dIntersectResult state;
-				if ((state = Line3d.IntersectsGeometric3d(line, circleLine2, out pointpointList, precision)) == IGeometric3dIntersectResult.Simplified)
+				if (Line3d.IntersectsGeometric3d(line, circleLine2, out pointpointList, precision) == IGeometric3dIntersectResult.Simplified)
 				{
 					IGeometric3d testT;
 					if (PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine1, out testT, precision) == IGeometric3dIntersectResult.Simplified)
@@ -706,11 +703,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 				// der Kreisebene und der Ebene:
 				Line3d line;
 
-				IGeometric3dIntersectResult state;
 				if (Plane3d.Intersects(plane, circleLine.ToPlane3d(), out line))
 				{
 					IGeometric3d result2;
-					if ((state = Line3d.IntersectsGeometric3d(line, circleLine, out result2, precision)) == IGeometric3dIntersectResult.Simplified)
+					if (Line3d.IntersectsGeometric3d(line, circleLine, out result2, precision) == IGeometric3dIntersectResult.Simplified)
 					{
 						result = result2;
 						return IGeometric3dIntersectResult.Simplified;
@@ -784,8 +780,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			if (halfSpace == null) throw new ArgumentNullException("halfSpace");
 
 			IGeometric3d testResult;
-			IGeometric3dIntersectResult state1;
-			switch (state1 = IntersectsGeometric3d(circleLine, halfSpace.Plane, out testResult, precision))
+			switch (IntersectsGeometric3d(circleLine, halfSpace.Plane, out testResult, precision))
 			{
 
 				case IGeometric3dIntersectResult.Contradiction:

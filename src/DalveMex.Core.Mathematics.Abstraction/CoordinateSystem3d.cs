@@ -404,9 +404,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             var tran = Matrix3d.CreateTranslation((destinationSystem - sourceSystem).Origin);
             var rot = Matrix3d.CreateRotation(sourceSystem.XAxis, sourceSystem.YAxis, destinationSystem.XAxis, destinationSystem.YAxis);
 
-            var result2 = (tran.GetInverse() * Transformation * rot.GetInverse() * Transformation.GetInverse()) * this;
-
-            return result2;
+            return (tran.GetInverse() * Transformation * rot.GetInverse() * Transformation.GetInverse()) * this;
         }
 
         public CoordinateSystem3d Transform(CoordinateSystem3d sourceSystem, CoordinateSystem3d destinationSystem)
@@ -417,8 +415,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
             var rot = Matrix3d.CreateRotation(sourceSystem.XAxis, sourceSystem.YAxis, destinationSystem.XAxis, destinationSystem.YAxis);
             // This applies only the source-to-destination rotation, pivoting about the destination
             // origin, and adds no translation.
-            var rotSys = Rotate(rot, destinationSystem.origin);
-            return rotSys;
+            return Rotate(rot, destinationSystem.origin);
         }
         public Point3d Transform(Point3d point)
         {
@@ -426,8 +423,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             // Local coordinates are turned by the frame's rotation and then offset by the origin,
             // giving world coordinates.
-            var rotSys = Rotation.RotateVector(point.ToVector3d()).ToPoint3d() + Origin.ToVector3d();
-            return rotSys;
+            return Rotation.RotateVector(point.ToVector3d()).ToPoint3d() + Origin.ToVector3d();
         }
 
         public CoordinateSystem3d Normalized

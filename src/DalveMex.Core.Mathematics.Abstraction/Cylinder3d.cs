@@ -45,10 +45,8 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             // With no strictly longest extension, the third extension becomes the axis, so a cube
             // or two equal longest sides always pick Extention3.
-            Vector3d dirVector = Vector3d.XAxis;
-            // The tiny start value is overwritten on every branch below, because the if/else chain
-            // always assigns radius.
-            double radius = 0.00000001;
+            Vector3d dirVector;
+            double radius;
 
             double length1 = box.Extention1.Length;
             double length2 = box.Extention2.Length;
@@ -528,9 +526,6 @@ namespace DalveMex.Core.Mathematics.Abstraction
                 intersectionPoint = ls2.B; return true;
             }
 
-            // These repeat the assignments made just above and yield the same segments.
-            ls1 = cylinder1.ToLineSegment3d();
-            ls2 = cylinder2.ToLineSegment3d();
             Point3d neighbour1;
             Point3d neighbour2;
             Line3d.ShortestConnectionPoint(ls1.ToLine3d(), ls2.ToLine3d(), out distance, out neighbour1, out neighbour2);
@@ -681,10 +676,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
         {
             if (box == null) { throw new ArgumentNullException("box"); }
 
-            Vector3d dirVector = Vector3d.XAxis;
+            Vector3d dirVector;
             // As in Cylinder3d(Box3d), the extension is used as the radius and ties go to
             // Extention3. No length is kept because this cylinder is infinite.
-            double radius = 0.00000001;
+            double radius;
 
             double length1 = box.Extention1.Length;
             double length2 = box.Extention2.Length;

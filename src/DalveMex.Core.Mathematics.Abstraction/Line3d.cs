@@ -118,8 +118,7 @@ public class Line3d : IGeometric3d
 		// e is the signed length of the projection of A->p onto the unit direction; it may be
 		// negative or exceed the A-B distance.
 		double e = Ap * norm;
-		Point3d ctrans = A + (norm * e);
-		return ctrans;
+		return A + (norm * e);
 	}
 
 	/// <summary>
@@ -182,7 +181,6 @@ public class Line3d : IGeometric3d
 		// the two segment midpoints is returned.
 		if (Math.Abs(D2) < Mathematics.DefaultPrecisionSquared)
 		{
-			abstand = Point3d.PointDistance(Point3d.MiddlePoint(p1, p2), Point3d.MiddlePoint(p3, p4));
 			abstand = Point3d.PointDistance(line1.ShortestConnection(p3), p3);
 			pa = p1;
 			pb = line2.ShortestConnection(p1);

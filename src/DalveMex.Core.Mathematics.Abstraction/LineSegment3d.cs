@@ -79,7 +79,7 @@ public class LineSegment3d
 		// Distances equal to tolerance count as near; the nearer end wins, and null means neither
 		// end is within tolerance.
 		return (da < db && da <= tolerance) ? a
-			: ((da >= db && db <= tolerance) ? b : (Point3d)null);
+			: ((da >= db && db <= tolerance) ? b : null);
 	}
 
 	// returns the distance to a point p
@@ -316,8 +316,7 @@ public class LineSegment3d
 	// conversion / casting
 	public Vector3d ToVector3d()
 	{
-		Vector3d rs = new Vector3d(A, B);
-		return rs;
+		return new Vector3d(A, B);
 	}
 
 	// conversion / casting

@@ -115,7 +115,7 @@ public static class Mathematics
 		// at 3π/2. An angle of exactly 2π is kept as it is.
 		if (angle < 0 || angle > maxAngle)
 		{
-			double quotient = (Math.Floor(angle / maxAngle));
+			double quotient = Math.Floor(angle / maxAngle);
 			angle -= (quotient * maxAngle);
 		}
 
@@ -133,7 +133,7 @@ public static class Mathematics
 		{
 			// For example minAngle -π, range 2π and angle 3π give Floor(4π/2π) = 2, so the angle
 			// becomes -π.
-			double quotient = (Math.Floor((angle - minAngle) / range));
+			double quotient = Math.Floor((angle - minAngle) / range);
 			angle -= (quotient * range);
 		}
 

@@ -211,12 +211,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
         public static bool PointInRectangle(Rectangle3d rectangle, Point3d point)
         {
 
-            Point3d point2 = rectangle.CoordinateSystem.Origin;
-            Point3d point1 = point;
+            Point3d origin = rectangle.CoordinateSystem.Origin;
 
             foreach (LineSegment3d lineSegment in rectangle.LineSegments)
             {
-                if (!Point3d.SameSide(lineSegment.ToLine3d(), point2, point1))
+                if (!Point3d.SameSide(lineSegment.ToLine3d(), origin, point))
                 {
                     return false;
                 }
