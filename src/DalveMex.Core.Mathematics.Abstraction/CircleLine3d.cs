@@ -48,7 +48,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 		/*****************************************************************************/
 		/// <summary>
-		/// Default circle, lying in the (x/y)-Plane, centered in the orirgin, with
+		/// Default circle, lying in the (x/y)-Plane, centered in the origin, with
 		/// radius zero (useful when looking at the z-Axis).
 		/// </summary>
 		/*****************************************************************************/

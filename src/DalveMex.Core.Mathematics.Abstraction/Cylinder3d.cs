@@ -8,7 +8,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 {
 
     /// <summary>
-    /// the cylinder in 3d with perfect cicular cross section.
+    /// the cylinder in 3d with perfect circular cross section.
     /// </summary>
     public class Cylinder3d : ICloneable
     {
@@ -36,7 +36,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         /// <summary>
         /// Constructs a new Cylinder3d.
         /// Be aware: the local position of the axes is ignored!!!
-        /// Only the length, with and height are extracted.
+        /// Only the length, width and height are extracted.
         /// The cylinder will always point into the x direction with the center point the coordinate system origin of the box
         /// </summary>
         public Cylinder3d(Box3d box)
@@ -260,7 +260,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         #region intersection
 
         /// <summary>
-        /// Intersectses the specified cylinder.
+        /// Intersects the specified cylinder.
         /// </summary>
         /// <param name="cylinder">The cylinder.</param>
         /// <param name="lineSegment">The line segment.</param>
@@ -312,7 +312,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 
         /// <summary>
-        /// Intersectses the surface.
+        /// Intersects the surface.
         /// </summary>
         /// <param name="cylinder">The cylinder.</param>
         /// <param name="line">The line.</param>
@@ -364,7 +364,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 
         /// <summary>
-        /// Intersectses the specified cylinder1.
+        /// Intersects the specified cylinder1.
         /// </summary>
         /// <param name="cylinder1">an infinitely long cylinder.</param>
         /// <param name="cylinder2">The cylinder2.</param>
@@ -391,7 +391,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Intersectses the specified cylinder1.
+        /// Intersects the specified cylinder1.
         /// </summary>
         /// <param name="cylinder1">an infinitely long cylinder.</param>
         /// <param name="cylinder2">The cylinder2.</param>
@@ -421,7 +421,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 
         /// <summary>
-        /// Intersectses the specified cylinder1.
+        /// Intersects the specified cylinder1.
         /// </summary>
         /// <param name="cylinder1">The cylinder1.</param>
         /// <param name="cylinder2">The cylinder2.</param>
@@ -435,7 +435,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 
         /// <summary>
-        /// Intersectses the specified cylinder.
+        /// Intersects the specified cylinder.
         /// </summary>
         /// <param name="cylinder">The cylinder.</param>
         /// <param name="point">The point.</param>
@@ -458,7 +458,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 
         /// <summary>
-        /// Intersectses the specified cylinder1.
+        /// Intersects the specified cylinder1.
         /// </summary>
         /// <param name="cylinder1">The cylinder1.</param>
         /// <param name="cylinder2">The cylinder2.</param>
@@ -669,7 +669,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         /// <summary>
         /// Constructs a new CylinderLine3d.
         /// Be aware: the local position of the axes is ignored!!!
-        /// Only the length, with and height are extracted.
+        /// Only the length, width and height are extracted.
         /// The center line of the cylinder will always be parallel to the x direction with the center point the coordinate system origin of the box.
         /// </summary>
         public CylinderLine3d(Box3d box)
@@ -794,7 +794,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Withes the radius.
+        /// Returns a copy with the given radius.
         /// </summary>
         /// <param name="radius">The radius.</param>
         /// <returns></returns>
@@ -885,7 +885,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Intersectses the specified cylinder.
+        /// Intersects the specified cylinder.
         /// </summary>
         /// <param name="cylinder"> an infinitely long cylinder.</param>
         /// <param name="lineSegment">The line segment.</param>
@@ -915,7 +915,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Intersectses the surface.
+        /// Intersects the surface.
         /// </summary>
         /// <param name="cylinder">an infinitely long cylinder.</param>
         /// <param name="line">The line.</param>
@@ -981,7 +981,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
 
         /// <summary>
-        /// Intersectses the specified cylinder1.
+        /// Intersects the specified cylinder1.
         /// </summary>
         /// <param name="cylinder1">The cylinder1.</param>
         /// <param name="cylinder2">The cylinder2.</param>
@@ -994,7 +994,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Intersectses the specified cylinder1.
+        /// Intersects the specified cylinder1.
         /// </summary>
         /// <param name="cylinder1">The cylinder1.</param>
         /// <param name="cylinder2">The cylinder2.</param>
@@ -1025,7 +1025,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
         #endregion
 
-        #region clalculation
+        #region calculation
         /// <summary>
         /// Distance the specified point.
         /// </summary>

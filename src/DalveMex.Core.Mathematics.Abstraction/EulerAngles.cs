@@ -50,7 +50,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Withes the heading.
+        /// Returns these angles with the given heading.
         /// </summary>
         /// <param name="heading">The heading. Rotation with angle heading w.r.t. the local z axis.</param>
         /// <returns></returns>
@@ -60,7 +60,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Withes the attitude.
+        /// Returns these angles with the given attitude.
         /// </summary>
         /// <param name="attitude">The attitude. Rotation with angle attitude w.r.t. the local y axis after the heading.</param>
         /// <returns></returns>
@@ -70,7 +70,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Withes the bank.
+        /// Returns these angles with the given bank.
         /// </summary>
         /// <param name="bank">The bank.Rotation with angle bank w.r.t. the local x axis after the attitude</param>
         /// <returns></returns>
@@ -95,7 +95,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Ares the equal the specified a.
+        /// Determines whether a and b hold the same angles.
         /// </summary>
         /// <param name="a">The a.</param>
         /// <param name="b">The b.</param>

@@ -102,7 +102,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         }
 
         /// <summary>
-        /// Shortests the connection.
+        /// Returns the point of the segment nearest to p.
         /// </summary>
         /// <param name = "p">The p.</param>
         /// <returns></returns>
