@@ -19,7 +19,7 @@ namespace DalveMex.Server.Connect.WebApi.Extension
         /// sets new custom database dapper context to service collection
         /// </summary>
         /// <param name="services">the defined service collection instance</param>
-        /// <param name="config">the service collectons config</param>
+        /// <param name="config">the service collection's config</param>
         public static IServiceCollection AddDbContexts(this IServiceCollection services, IConfiguration config, ILogger logger)
         {
             // Assigned in both branches of the provider check below before it is captured for

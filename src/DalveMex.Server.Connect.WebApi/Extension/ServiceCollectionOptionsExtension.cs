@@ -1,6 +1,5 @@
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
-using DalveMex.Server.Common;
 
 namespace DalveMex.Server.Connect.WebApi.Extension
 {
