@@ -580,11 +580,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			// whose points lie on both circles gives the result.
 			if (Plane3d.Intersects(p, p1, out line))
 			{
-				IGeometric3d pointpointList;
-				if (Line3d.IntersectsGeometric3d(line, circleLine1, out pointpointList, precision) == IGeometric3dIntersectResult.Simplified)
+				IGeometric3d pointList;
+				if (Line3d.IntersectsGeometric3d(line, circleLine1, out pointList, precision) == IGeometric3dIntersectResult.Simplified)
 				{
 					IGeometric3d testT;
-					if (PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine2, out testT, precision) == IGeometric3dIntersectResult.Simplified)
+					if (PointList.IntersectsGeometric3d(pointList as PointList, circleLine2, out testT, precision) == IGeometric3dIntersectResult.Simplified)
 					{
 						result = testT;
 						return IGeometric3dIntersectResult.Simplified;
@@ -593,11 +593,11 @@ namespace DalveMex.Core.Mathematics.Abstraction
 			}
 			if (Plane3d.Intersects(p, p2, out line))
 			{
-				IGeometric3d pointpointList;
-				if (Line3d.IntersectsGeometric3d(line, circleLine2, out pointpointList, precision) == IGeometric3dIntersectResult.Simplified)
+				IGeometric3d pointList;
+				if (Line3d.IntersectsGeometric3d(line, circleLine2, out pointList, precision) == IGeometric3dIntersectResult.Simplified)
 				{
 					IGeometric3d testT;
-					if (PointList.IntersectsGeometric3d(pointpointList as PointList, circleLine1, out testT, precision) == IGeometric3dIntersectResult.Simplified)
+					if (PointList.IntersectsGeometric3d(pointList as PointList, circleLine1, out testT, precision) == IGeometric3dIntersectResult.Simplified)
 					{
 						result = testT;
 						return IGeometric3dIntersectResult.Simplified;
