@@ -22,13 +22,13 @@ namespace DalveMex.Core.Mathematics.Abstraction
         {
             // Sizes below 1E-08, including zero and negatives, are raised to 1E-08, so the corner
             // points never coincide and every edge stays a proper segment.
-            if (sizeX < 1E-08)
+            if (sizeX < Mathematics.DefaultLengthPrecision)
             {
-                sizeX = 1E-08;
+                sizeX = Mathematics.DefaultLengthPrecision;
             }
-            if (sizeY < 1E-08) 
+            if (sizeY < Mathematics.DefaultLengthPrecision) 
             {
-                sizeY = 1E-08;
+                sizeY = Mathematics.DefaultLengthPrecision;
             }
             CoordinateSystem = system;
             SizeX = sizeX;

@@ -75,7 +75,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             // A line within 1E-08 of tangent gives a single point, so near-tangent lines never
             // yield two points that almost coincide.
-            if (Math.Abs(radius - sphere.Radius) < 1E-08)
+            if (Math.Abs(radius - sphere.Radius) < Mathematics.DefaultLengthPrecision)
             {
                 // tangent at pt
                 pts.Points.Add(pt);
@@ -133,10 +133,10 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             // Concentric centers must be handled first, since vv.Normal and the division by ll
             // below would fail for a zero-length vector.
-            if (ll < 1E-08)
+            if (ll < Mathematics.DefaultLengthPrecision)
             {
                 // concentric
-                if (Math.Abs(r1 - r2) < 1E-08)
+                if (Math.Abs(r1 - r2) < Mathematics.DefaultLengthPrecision)
                 {
                     // same surface => same sphere
                     Sphere3d r = new Sphere3d(
@@ -157,7 +157,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             // Checked before the strict "apart" test so that touching within 1E-08 counts as a
             // hit. The midpoint of the two closest surface points smooths out small gaps.
-            if (Math.Abs(ll - (r1 + r2)) < 1E-08)
+            if (Math.Abs(ll - (r1 + r2)) < Mathematics.DefaultLengthPrecision)
             {
                 // sphere are touching at only one point
                 Point3d pt = Point3d.MiddlePoint(sphere1.PointOnSphere(pt2), sphere2.PointOnSphere(pt1));
@@ -168,7 +168,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             // Internal touching, where sphere2 lies inside sphere1 and meets it at one point.
             // Checked before the strict containment test below for the same tolerance reason.
-            if (Math.Abs(r1 - (ll + r2)) < 1E-08)
+            if (Math.Abs(r1 - (ll + r2)) < Mathematics.DefaultLengthPrecision)
             {
                 Point3d pt = sphere1.PointOnSphere(pt2);
                 Point3d pt3 = Point3d.MiddlePoint(pt, sphere2.PointOnSphere(pt));
@@ -201,7 +201,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
 
             double rr = Math.Sqrt(r1 * r1 - ss * ss);
             // A circle this small is reported as its center point.
-            if (rr < 1E-08)
+            if (rr < Mathematics.DefaultLengthPrecision)
             {
                 result = new PointList(new List<Point3d>() { ps });
                 distance = 0;
@@ -228,7 +228,7 @@ namespace DalveMex.Core.Mathematics.Abstraction
         {
             // A missing other or a precision below 1E-08 leaves the operand unchanged instead of
             // failing.
-            if ((other == null) || (precision < 1E-08)) { result = null; return IGeometric3dIntersectResult.Unchanged; }
+            if ((other == null) || (precision < Mathematics.DefaultLengthPrecision)) { result = null; return IGeometric3dIntersectResult.Unchanged; }
 
             switch (other.Ordinal)
             {
